@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace BottomNavigation
+{
+    public class BottomNavigationPage : TabbedPage
+    {
+        public BottomNavigationPage()
+        {
+        }
+    }
+}
