@@ -1,4 +1,7 @@
 using Xamarin.Forms;
+using Xamarin.Forms.PlatformConfiguration;
+using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
+using TabbedPage = Xamarin.Forms.TabbedPage;
 
 namespace BottomNavigation
 {
@@ -6,6 +9,7 @@ namespace BottomNavigation
     {
         public BottomNavigationPage()
         {
+            On<Android>().SetToolbarPlacement(ToolbarPlacement.Bottom);
         }
     }
 }
